@@ -51,7 +51,7 @@ public class NorleLorNotificationTests
     }
 
     [Fact]
-    public void StatedBranches()
+    public void SameValueStillRaisesAndUnwatchedRecordDoesNotThrow()
     {
         // An unchanged value still raises.
         var record = new NorleLorNotification(notifyTypes.information, "same", null, null, null, null);
